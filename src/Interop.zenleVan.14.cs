@@ -630,6 +630,18 @@ namespace zenleVan {
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void TrackZoom();
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IDisplayEvents_DisplayStartedEventHandler DisplayStarted;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IDisplayEvents_DisplayFinishedEventHandler DisplayFinished;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IDisplayEvents_DisplayInvalidatedEventHandler DisplayInvalidated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IDisplayEvents_DisplayScrolledEventHandler DisplayScrolled;
         #endregion
     }
 }

@@ -261,6 +261,18 @@ namespace zenleVan
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FindConnectionPoint([System.Runtime.InteropServices.InAttribute()] ref System.Guid riid, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out zenleVan.IConnectionPoint ppCP);
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event zenleVan.IDisplayEvents_DisplayStartedEventHandler DisplayStarted;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event zenleVan.IDisplayEvents_DisplayFinishedEventHandler DisplayFinished;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event zenleVan.IDisplayEvents_DisplayInvalidatedEventHandler DisplayInvalidated;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event zenleVan.IDisplayEvents_DisplayScrolledEventHandler DisplayScrolled;
     }
 
     /// <summary>

@@ -165,6 +165,24 @@ namespace zenleVan
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FindConnectionPoint([System.Runtime.InteropServices.In()] ref System.Guid riid, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out zenleVan.IConnectionPoint ppCP);
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event zenleVan.ITransformEvents_BoundsUpdatedEventHandler BoundsUpdated;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event zenleVan.ITransformEvents_VisibleBoundsUpdatedEventHandler VisibleBoundsUpdated;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event zenleVan.ITransformEvents_DeviceFrameUpdatedEventHandler DeviceFrameUpdated;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event zenleVan.ITransformEvents_ResolutionUpdatedEventHandler ResolutionUpdated;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event zenleVan.ITransformEvents_RotationUpdatedEventHandler RotationUpdated;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event zenleVan.ITransformEvents_UnitsUpdatedEventHandler UnitsUpdated;
     }
     
     /// <summary>
