@@ -1,4 +1,5 @@
 namespace zenleVan {
+	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using esriGeometry;
 	using esriSystem;
@@ -251,33 +252,43 @@ namespace zenleVan {
 	[TypeLibType(((System.Int16)(2)))]
 	public class IlluminationPropsClass : IlluminationProps, zenleVan.IIlluminationProps, esriSystem.IPersistStream, esriSystem.IPersist, esriSystem.IClone {
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void GetClassID(out System.Guid pClassID);
 		
 		/// <summary>
 		/// IsDirty is declared void, so the HRESULT is converted by the runtime. A failure HRESULT
 		/// raises an exception, but a success code such as S_FALSE cannot be seen by the caller.
 		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void IsDirty();
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Load([MarshalAs(UnmanagedType.Interface)] [In()] esriSystem.IStream pstm);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Save([MarshalAs(UnmanagedType.Interface)] [In()] esriSystem.IStream pstm, [In()] int fClearDirty);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void GetSizeMax(out esriSystem._ULARGE_INTEGER pcbSize);
 		
 		/// <summary>
 		/// IPersistStream derives from IPersist, so IPersist.GetClassID gets its own explicit
 		/// implementation alongside the public one.
 		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void esriSystem.IPersist.GetClassID(out System.Guid pClassID);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern esriSystem.IClone Clone();
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Assign([MarshalAs(UnmanagedType.Interface)] [In()] esriSystem.IClone src);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool IsEqual([MarshalAs(UnmanagedType.Interface)] [In()] esriSystem.IClone other);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool IsIdentical([MarshalAs(UnmanagedType.Interface)] [In()] esriSystem.IClone other);
 	}
 	
@@ -291,58 +302,78 @@ namespace zenleVan {
 	[TypeLibType(((System.Int16)(2)))]
 	public class LineCalloutClass : LineCallout, zenleVan.ILineCallout, zenleVan.ITextBackground, zenleVan.ITextBackground2, zenleVan.IMarkerBackground, zenleVan.ITextMargins, zenleVan.IQueryGeometry, esriSystem.IPersistStream, esriSystem.IPersist, esriSystem.IClone, zenleVan.IDisplayName, esriSystem.IXMLSerialize {
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void QueryBoundary([ComAliasName("esriSystem.OLE_HANDLE")] [In()] int hDC, [MarshalAs(UnmanagedType.Interface)] [In()] esriGeometry.ITransformation transform, [MarshalAs(UnmanagedType.Interface)] [In()] esriGeometry.IPolygon boundary);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Draw([ComAliasName("esriSystem.OLE_HANDLE")] [In()] int hDC, [MarshalAs(UnmanagedType.Interface)] [In()] esriGeometry.ITransformation transform);
 		
 		/// <summary>
 		/// This is the IMarkerBackground counterpart of QueryBoundary, renamed to avoid a signature
 		/// collision.
 		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void MarkerBackgroundQueryBoundary([ComAliasName("esriSystem.OLE_HANDLE")] [In()] int hDC, [MarshalAs(UnmanagedType.Interface)] [In()] esriGeometry.ITransformation transform, [MarshalAs(UnmanagedType.Interface)] [In()] esriGeometry.IPolygon boundary);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void MarkerBackgroundDraw([ComAliasName("esriSystem.OLE_HANDLE")] [In()] int hDC, [MarshalAs(UnmanagedType.Interface)] [In()] esriGeometry.ITransformation transform);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void PutMargins([In()] double left, [In()] double top, [In()] double right, [In()] double bottom);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void QueryMargins(out double left, out double top, out double right, out double bottom);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern esriGeometry.IGeometry GetGeometry([ComAliasName("esriSystem.OLE_HANDLE")] [In()] int hDC, [MarshalAs(UnmanagedType.Interface)] [In()] esriGeometry.ITransformation displayTransform, [MarshalAs(UnmanagedType.Interface)] [In()] esriGeometry.IGeometry drawGeometry);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void QueryEnvelope([ComAliasName("esriSystem.OLE_HANDLE")] [In()] int hDC, [MarshalAs(UnmanagedType.Interface)] [In()] esriGeometry.ITransformation displayTransform, [MarshalAs(UnmanagedType.Interface)] [In()] esriGeometry.IGeometry drawGeometry, [MarshalAs(UnmanagedType.Interface)] [In()] esriGeometry.IEnvelope envelope);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void GetClassID(out System.Guid pClassID);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void IsDirty();
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Load([MarshalAs(UnmanagedType.Interface)] [In()] esriSystem.IStream pstm);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Save([MarshalAs(UnmanagedType.Interface)] [In()] esriSystem.IStream pstm, [In()] int fClearDirty);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void GetSizeMax(out esriSystem._ULARGE_INTEGER pcbSize);
 		
 		/// <summary>
 		/// This mirrors the explicit IPersist implementation in IlluminationPropsClass, for the
 		/// same inheritance reason.
 		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void esriSystem.IPersist.GetClassID(out System.Guid pClassID);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern esriSystem.IClone Clone();
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Assign([MarshalAs(UnmanagedType.Interface)] [In()] esriSystem.IClone src);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool IsEqual([MarshalAs(UnmanagedType.Interface)] [In()] esriSystem.IClone other);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool IsIdentical([MarshalAs(UnmanagedType.Interface)] [In()] esriSystem.IClone other);
 		
 		/// <summary>
 		/// XML serialization is separate from the IPersistStream Load and Save above; the two use
 		/// different data carriers.
 		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Serialize([MarshalAs(UnmanagedType.Interface)] [In()] esriSystem.IXMLSerializeData data);
 		
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Deserialize([MarshalAs(UnmanagedType.Interface)] [In()] esriSystem.IXMLSerializeData data);
 	}
 }
