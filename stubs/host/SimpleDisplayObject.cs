@@ -1,0 +1,27 @@
+// Stand-in for the native SimpleDisplay.
+namespace StandIn
+{
+    using System;
+    using esriGeometry;
+    using zenleVan;
+
+    internal sealed class SimpleDisplayObject : IDisplay
+    {
+        public void StartDrawing(int hDC, short cacheID)
+        {
+        }
+
+        public void FinishDrawing()
+        {
+        }
+
+        public void Progress(int vertexCount) { throw new NotImplementedException(); }
+        public void DrawPoint(IGeometry Point) { throw new NotImplementedException(); }
+        public void DrawMultipoint(IGeometry multipoint) { throw new NotImplementedException(); }
+        public void DrawRectangle(IEnvelope rectangle) { throw new NotImplementedException(); }
+        public void DrawPolyline(IGeometry polyline) { throw new NotImplementedException(); }
+        public void DrawPolygon(IGeometry polygon) { throw new NotImplementedException(); }
+        public void DrawText(IGeometry shape, string Text) { throw new NotImplementedException(); }
+        public void SetSymbol(ISymbol sym) { throw new NotImplementedException(); }
+    }
+}
