@@ -1,4 +1,5 @@
-// Stand-in for the native DisplayTransformation: keeps the device frame it is given.
+// Stand-in for the native DisplayTransformation: keeps the device frame it is given, and fires
+// DeviceFrameUpdated when it is set, with sizeChanged true when its width or height changed.
 namespace StandIn
 {
     using System;
@@ -6,13 +7,21 @@ namespace StandIn
     using esriSystem;
     using zenleVan;
 
-    internal sealed class DisplayTransformationObject : IDisplayTransformation
+    internal sealed class DisplayTransformationObject : EventSource, IDisplayTransformation
     {
         private tagRECT deviceFrame;
 
+        public DisplayTransformationObject()
+            : base(typeof(ITransformEvents))
+        {
+        }
+
         public void set_DeviceFrame(ref tagRECT Bounds)
         {
+            tagRECT old = this.deviceFrame;
             this.deviceFrame = Bounds;
+            bool sizeChanged = Bounds.right - Bounds.left != old.right - old.left || Bounds.bottom - Bounds.top != old.bottom - old.top;
+            this.Fire<ITransformEvents>(sink => sink.DeviceFrameUpdated(this, sizeChanged));
         }
 
         public tagRECT get_DeviceFrame()

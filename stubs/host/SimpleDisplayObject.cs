@@ -1,18 +1,26 @@
-// Stand-in for the native SimpleDisplay.
+// Stand-in for the native SimpleDisplay: fires DisplayStarted on StartDrawing and DisplayFinished
+// on FinishDrawing, each with itself as the display.
 namespace StandIn
 {
     using System;
     using esriGeometry;
     using zenleVan;
 
-    internal sealed class SimpleDisplayObject : IDisplay
+    internal sealed class SimpleDisplayObject : EventSource, IDisplay
     {
+        public SimpleDisplayObject()
+            : base(typeof(IDisplayEvents))
+        {
+        }
+
         public void StartDrawing(int hDC, short cacheID)
         {
+            this.Fire<IDisplayEvents>(sink => sink.DisplayStarted(this));
         }
 
         public void FinishDrawing()
         {
+            this.Fire<IDisplayEvents>(sink => sink.DisplayFinished(this));
         }
 
         public void Progress(int vertexCount) { throw new NotImplementedException(); }
