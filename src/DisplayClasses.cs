@@ -206,6 +206,8 @@ namespace zenleVan
   [Guid("E4543892-040C-11D4-8267-0080C79F0371")]
   public class CalloutFeedbackClass : CalloutFeedback, ICalloutFeedback, ICalloutFeedback2
   {
+    public virtual extern ISymbol Symbol { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)][param: In, MarshalAs(UnmanagedType.Interface)] set; }
+    public virtual extern IScreenDisplay Display { [MethodImpl(MethodImplOptions.InternalCall)][param: In, MarshalAs(UnmanagedType.Interface)] set; }
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Refresh([In] [ComAliasName("esriSystem.OLE_HANDLE")] int hDC);
     [MethodImpl(MethodImplOptions.InternalCall)]

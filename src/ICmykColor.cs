@@ -6,8 +6,8 @@ namespace zenleVan
     
     
     /// <summary>
-    /// The CIELAB methods are redeclared here so their vtable slots follow those inherited from
-    /// IColor.
+    /// IColor's members up to the CIELAB methods are redeclared here in IColor's order, so each
+    /// keeps the vtable slot it has in IColor.
     /// </summary>
     [ComImport()]
     [TypeLibType(((short)(256)))]
@@ -15,6 +15,42 @@ namespace zenleVan
     [InterfaceType(((short)(1)))]
     public interface ICmykColor : IColor
     {
+        
+        [DispId(1610678272)]
+        [ComAliasName("esriSystem.OLE_COLOR")]
+        int RGB
+        {
+            [return: ComAliasName("esriSystem.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            [param: ComAliasName("esriSystem.OLE_COLOR")]
+            set;
+        }
+        
+        [DispId(1610678274)]
+        [ComAliasName("esriSystem.OLE_COLOR")]
+        int CMYK
+        {
+            [return: ComAliasName("esriSystem.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            [param: ComAliasName("esriSystem.OLE_COLOR")]
+            set;
+        }
+        
+        [DispId(1610678276)]
+        bool UseWindowsDithering
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetCIELAB(

@@ -14,6 +14,17 @@ namespace zenleVan
     public interface IRgbColor : IColor
     {
         
+        [System.Runtime.InteropServices.DispId(1610678272)]
+        [System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]
+        int RGB { [return: System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In()] [param: System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")] set; }
+        
+        [System.Runtime.InteropServices.DispId(1610678274)]
+        [System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]
+        int CMYK { [return: System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In()] [param: System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")] set; }
+        
+        [System.Runtime.InteropServices.DispId(1610678276)]
+        bool UseWindowsDithering { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In()] set; }
+        
         /// <summary>
         /// The three values are passed as doubles in l, a, b order, and swapping them silently
         /// gives a different colour.

@@ -5,8 +5,8 @@ namespace zenleVan
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Inherits ILineDecorationElement, so those members take the first vtable slots ahead of the
-    /// ones below.
+    /// ILineDecorationElement's members are declared again below in its order, because a derived
+    /// ComImport interface does not lay out the slots of its base.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("533D88F7-0A1A-11D2-B27F-0000F878229E")]
     public interface ISimpleLineDecorationElement : ILineDecorationElement
@@ -21,6 +21,13 @@ namespace zenleVan
         void DeletePosition([In] int index);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ClearPositions();
+        [DispId(1610678275)]
+        bool PositionAsRatio { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [IndexerName("Position")]
+        [DispId(1610678277)]
+        double this[[In] int index] { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1610678278)]
+        int PositionCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         /// <summary>
         /// The boundary polygon is passed in by the caller, and the call writes the outline into it
         /// instead of returning a new polygon.

@@ -192,6 +192,10 @@ namespace zenleVan
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport]
     public interface ICalloutFeedback : IDisplayFeedback
     {
+        [DispId(1610678272)]
+        ISymbol Symbol { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1610678274)]
+        IScreenDisplay Display { [param: MarshalAs(UnmanagedType.Interface)] [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Refresh([In, ComAliasName("esriSystem.OLE_HANDLE")] int hDC);
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -22,6 +22,21 @@ namespace zenleVan {
 
         #region ScreenDisplayClass members
 
+        public virtual extern IDisplayTransformation DisplayTransformation { [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [param: In(), MarshalAs(UnmanagedType.Interface)] set; }
+        
+        public virtual extern IEnvelope ClipEnvelope { [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        public virtual extern ISet ClipEnvelopes { [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        public virtual extern IGeometry ClipGeometry { [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [param: In(), MarshalAs(UnmanagedType.Interface)] set; }
+        
+        public virtual extern bool SuppressEvents { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [param: In()] set; }
+        
+        public virtual extern IDisplayFilter Filter { [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [param: In(), MarshalAs(UnmanagedType.Interface)] set; }
+        
+        [ComAliasName("esriSystem.OLE_HANDLE")]
+        public virtual extern int hPalette { [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: ComAliasName("esriSystem.OLE_HANDLE")] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [param: In(), ComAliasName("esriSystem.OLE_HANDLE")] set; }
+        
         /// <summary>
         /// InternalCall with extern means the runtime supplies the body and forwards the call to
         /// the COM vtable slot of the interface this member maps to. Changing a signature,
@@ -31,6 +46,9 @@ namespace zenleVan {
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void StartDrawing([In()] [ComAliasName("esriSystem.OLE_HANDLE")] int hDC, [In()] short cacheID);
+        
+        [ComAliasName("esriSystem.OLE_HANDLE")]
+        public virtual extern int hDC { [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: ComAliasName("esriSystem.OLE_HANDLE")] get; }
         
         /// <summary>
         /// Shares its name with StartDrawing, and the two are bracketed together by callers.
@@ -67,6 +85,14 @@ namespace zenleVan {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void SetSymbol([In()] [MarshalAs(UnmanagedType.Interface)] ISymbol sym);
         
+        public virtual extern IIlluminationProps IlluminationProps { [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [param: In(), MarshalAs(UnmanagedType.Interface)] set; }
+        
+        [ComAliasName("esriSystem.OLE_HANDLE")]
+        public virtual extern int hWnd { [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: ComAliasName("esriSystem.OLE_HANDLE")] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [param: In(), ComAliasName("esriSystem.OLE_HANDLE")] set; }
+        
+        [ComAliasName("esriSystem.OLE_HANDLE")]
+        public virtual extern int WindowDC { [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: ComAliasName("esriSystem.OLE_HANDLE")] get; }
+        
         /// <summary>
         /// Cache identifiers are 16-bit shorts throughout this class. Every parameter named
         /// cacheID, cacheIndex or index that refers to a cache uses this same type.
@@ -77,8 +103,18 @@ namespace zenleVan {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void RemoveCache([In()] short cacheID);
         
+        public virtual extern short CacheCount { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void RemoveAllCaches();
+        
+        [System.Runtime.CompilerServices.IndexerName("CacheMemDC")]
+        [ComAliasName("esriSystem.OLE_HANDLE")]
+        public virtual extern int this[[In()] short index] { [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: ComAliasName("esriSystem.OLE_HANDLE")] get; }
+        
+        public virtual extern short ActiveCache { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [param: In()] set; }
+        
+        public virtual extern bool IsFirstCacheTransparent { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [param: In()] set; }
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void StartRecording();
@@ -86,8 +122,18 @@ namespace zenleVan {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void StopRecording();
         
+        public virtual extern bool UseScrollbars { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [param: In()] set; }
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void SetScrollbarHandles([In()] [ComAliasName("esriSystem.OLE_HANDLE")] int hWndHorzScrollbar, [In()] [ComAliasName("esriSystem.OLE_HANDLE")] int hWndVertScrollbar);
+        
+        public virtual extern bool ScaleContents { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [param: In()] set; }
+        
+        public virtual extern bool SuppressResize { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [param: In()] set; }
+        
+        public virtual extern bool IsFramed { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [param: In()] set; }
+        
+        public virtual extern esriSystem.ITrackCancel CancelTracker { [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [param: In(), MarshalAs(UnmanagedType.Interface)] set; }
         
         /// <summary>
         /// cacheIndex selects which cache is invalidated. erase is passed straight through to the

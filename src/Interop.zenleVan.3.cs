@@ -343,6 +343,14 @@ namespace zenleVan
     public class GrayColorClass : GrayColor, IGrayColor, IColor, esriSystem.IClone, esriSystem.IPersist, esriSystem.IPersistStream, esriSystem.IXMLSerialize
     {
         
+        [System.Runtime.InteropServices.ComAliasNameAttribute("esriSystem.OLE_COLOR")]
+        public virtual extern int RGB { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.ComAliasNameAttribute("esriSystem.OLE_COLOR")] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.InAttribute()] [param: System.Runtime.InteropServices.ComAliasNameAttribute("esriSystem.OLE_COLOR")] set; }
+        
+        [System.Runtime.InteropServices.ComAliasNameAttribute("esriSystem.OLE_COLOR")]
+        public virtual extern int CMYK { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.ComAliasNameAttribute("esriSystem.OLE_COLOR")] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.InAttribute()] [param: System.Runtime.InteropServices.ComAliasNameAttribute("esriSystem.OLE_COLOR")] set; }
+        
+        public virtual extern bool UseWindowsDithering { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.InAttribute()] set; }
+        
         /// <summary>
         /// This public SetCIELAB and the explicit IColor.SetCIELAB below are bound separately. Each
         /// one fills a different interface slot, so keep both when editing the member list.

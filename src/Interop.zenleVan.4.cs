@@ -17,6 +17,11 @@ namespace zenleVan
 	{
 		#region "IHlsColor Members"
 
+		[ComAliasName("esriSystem.OLE_COLOR")]
+		public virtual extern int RGB { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("esriSystem.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: ComAliasName("esriSystem.OLE_COLOR")] set; }
+		[ComAliasName("esriSystem.OLE_COLOR")]
+		public virtual extern int CMYK { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("esriSystem.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: ComAliasName("esriSystem.OLE_COLOR")] set; }
+		public virtual extern bool UseWindowsDithering { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 		/// <summary>
 		/// InternalCall externs have no managed code; the runtime forwards each call to the COM
 		/// object, so members must keep the exact order and signature of the native interface.
@@ -172,6 +177,11 @@ namespace zenleVan
 	{
 		#region "IHsvColor Members"
 
+		[ComAliasName("esriSystem.OLE_COLOR")]
+		public virtual extern int RGB { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("esriSystem.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: ComAliasName("esriSystem.OLE_COLOR")] set; }
+		[ComAliasName("esriSystem.OLE_COLOR")]
+		public virtual extern int CMYK { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("esriSystem.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: ComAliasName("esriSystem.OLE_COLOR")] set; }
+		public virtual extern bool UseWindowsDithering { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetCIELAB([In] double l, [In] double a, [In] double b);
 		[MethodImpl(MethodImplOptions.InternalCall)]

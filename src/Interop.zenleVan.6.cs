@@ -90,6 +90,12 @@ namespace zenleVan
     [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
     public interface IGrayColor : zenleVan.IColor
     {
+        [System.Runtime.InteropServices.DispId(1610678272), System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]
+        int RGB { [return: System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]set; }
+        [System.Runtime.InteropServices.DispId(1610678274), System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]
+        int CMYK { [return: System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]set; }
+        [System.Runtime.InteropServices.DispId(1610678276)]
+        bool UseWindowsDithering { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][param: System.Runtime.InteropServices.In]set; }
         /// <summary>
         /// The three components travel as doubles by value in l, a, b order. Swapping the parameter
         /// order changes which value the native side reads.
@@ -117,6 +123,12 @@ namespace zenleVan
     [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
     public interface IHlsColor : zenleVan.IColor
     {
+        [System.Runtime.InteropServices.DispId(1610678272), System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]
+        int RGB { [return: System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]set; }
+        [System.Runtime.InteropServices.DispId(1610678274), System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]
+        int CMYK { [return: System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]set; }
+        [System.Runtime.InteropServices.DispId(1610678276)]
+        bool UseWindowsDithering { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][param: System.Runtime.InteropServices.In]set; }
         /// <summary>
         /// The argument order must match the native signature. The same pair in IGrayColor and
         /// IHsvColor follows the same l, a, b order.
@@ -133,6 +145,12 @@ namespace zenleVan
     [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
     public interface IHsvColor : zenleVan.IColor
     {
+        [System.Runtime.InteropServices.DispId(1610678272), System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]
+        int RGB { [return: System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]set; }
+        [System.Runtime.InteropServices.DispId(1610678274), System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]
+        int CMYK { [return: System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]set; }
+        [System.Runtime.InteropServices.DispId(1610678276)]
+        bool UseWindowsDithering { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][param: System.Runtime.InteropServices.In]set; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetCIELAB([System.Runtime.InteropServices.In] double l, [System.Runtime.InteropServices.In] double a, [System.Runtime.InteropServices.In] double b);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

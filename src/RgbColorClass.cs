@@ -12,6 +12,11 @@ namespace zenleVan
     [Guid("7EE9C496-D123-11D0-8383-080009B996CC"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class RgbColorClass : RgbColor, IRgbColor, IColor, IClone, IPersist, IPersistStream, IXMLSerialize
     {
+        [ComAliasName("esriSystem.OLE_COLOR")]
+        public virtual extern int RGB { [return: ComAliasName("esriSystem.OLE_COLOR")] [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("esriSystem.OLE_COLOR")] set; }
+        [ComAliasName("esriSystem.OLE_COLOR")]
+        public virtual extern int CMYK { [return: ComAliasName("esriSystem.OLE_COLOR")] [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("esriSystem.OLE_COLOR")] set; }
+        public virtual extern bool UseWindowsDithering { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCIELAB([In] double l, [In] double a, [In] double b);
         [MethodImpl(MethodImplOptions.InternalCall)]

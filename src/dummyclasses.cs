@@ -34,6 +34,27 @@ namespace zenleVan
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void ClearPositions();
 
+		extern bool ISimpleLineDecorationElement.PositionAsRatio
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+
+		extern double ISimpleLineDecorationElement.this[[In] int index]
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern int ISimpleLineDecorationElement.PositionCount
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
 		/// <summary>
 		/// The result goes into the boundary polygon passed in; the caller supplies it, and nothing
 		/// is returned.

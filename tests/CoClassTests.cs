@@ -56,5 +56,38 @@ namespace zenleVan.Tests
             COMException error = Assert.Throws<COMException>(() => new TextSymbol());
             Assert.Equal(ClassNotRegistered, error.ErrorCode);
         }
+
+        [Fact]
+        public void AMemberDeclaredAgainInADerivedInterfaceKeepsItsNativeVtableSlot()
+        {
+            // Each interface beside the one that lays out the same native members first.
+            Type[][] layouts =
+            {
+                new[] { typeof(ICmykColor), typeof(IColor) },
+                new[] { typeof(IRgbColor), typeof(IColor) },
+                new[] { typeof(IGrayColor), typeof(IColor) },
+                new[] { typeof(IHlsColor), typeof(IColor) },
+                new[] { typeof(IHsvColor), typeof(IColor) },
+                new[] { typeof(ISimpleLineDecorationElement), typeof(ILineDecorationElement) },
+                new[] { typeof(IScreenDisplay), typeof(IAppDisplay) },
+                new[] { typeof(ICalloutFeedback), typeof(ICalloutFeedback2) },
+            };
+            foreach (Type[] layout in layouts)
+            {
+                int shared = 0;
+                foreach (MethodInfo method in layout[0].GetMethods())
+                {
+                    MethodInfo twin = layout[1].GetMethod(method.Name, method.GetParameters().Select(p => p.ParameterType).ToArray());
+                    if (twin != null)
+                    {
+                        shared++;
+                        Assert.True(
+                            Marshal.GetComSlotForMethodInfo(twin) == Marshal.GetComSlotForMethodInfo(method),
+                            layout[0].Name + "." + method.Name);
+                    }
+                }
+                Assert.True(shared > 0, layout[0].Name);
+            }
+        }
     }
 }
