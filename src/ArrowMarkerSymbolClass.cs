@@ -11,7 +11,7 @@ namespace zenleVan
 	/// COM coclass wrapper; every member is implemented by the native object, so the declared order
 	/// and signatures must match the native interfaces exactly or calls land on the wrong slot.
 	/// </summary>
-	[ComImport, Guid("88539431-E06E-11D1-B277-0000F878229E"), TypeLibType((short) 2), ClassInterface((short) 0)]
+	[ComImport, Guid("88539431-E06E-11D1-B277-0000F878229E"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	public class ArrowMarkerSymbolClass : ArrowMarkerSymbol, IArrowMarkerSymbol, IMapLevel, ISymbol, ISymbolRotation, esriSystem.IPersistStream, esriSystem.IPersist, esriSystem.IClone, IDisplayName, IMarkerMask, esriSystem.IPropertySupport
 	{
 		/// <summary>

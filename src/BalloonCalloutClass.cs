@@ -11,7 +11,7 @@ namespace zenleVan
 	/// Coclass wrapper for a callout used as a text background; margins, geometry and XML
 	/// persistence all go through the native object.
 	/// </summary>
-	[ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("C8D09ED2-4FBB-11D1-9A72-0080C7EC5C96")]
+	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("C8D09ED2-4FBB-11D1-9A72-0080C7EC5C96")]
 	public class BalloonCalloutClass : BalloonCallout, IBalloonCallout, ITextBackground, ITextBackground2, ITextMargins, IQueryGeometry, esriSystem.IPersistStream, esriSystem.IPersist, esriSystem.IClone, IDisplayName, esriSystem.IXMLSerialize
 	{
 		/// <summary>

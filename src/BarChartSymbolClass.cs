@@ -11,7 +11,7 @@ namespace zenleVan
 	/// Coclass wrapper for a chart marker that draws one bar per contained symbol; the symbol list
 	/// order is the bar order.
 	/// </summary>
-	[ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("5031736A-BD70-11D3-9F79-00C04F6BC709")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("5031736A-BD70-11D3-9F79-00C04F6BC709")]
 	public class BarChartSymbolClass : BarChartSymbol, ISymbolArray, IChartSymbol, IBarChartSymbol, I3DChartSymbol, IMarkerSymbol, ISymbol, esriSystem.IPersistStream, esriSystem.IPersist, esriSystem.IClone, IMarkerBackgroundSupport
 	{
 		/// <summary>

@@ -11,7 +11,7 @@ namespace zenleVan
 	/// Coclass wrapper for the newer fill symbol that draws through an output context and runs
 	/// geometry through a chain of geometric effects; it has no IClone.
 	/// </summary>
-	[ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("BC38C464-8B02-4B0C-81D5-8237847A46CE")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("BC38C464-8B02-4B0C-81D5-8237847A46CE")]
 	public class BasicFillSymbolClass : BasicFillSymbol, IBasicSymbol, IBasicFillSymbol, IMapLevel, IGeometricEffects, IGeometricEffect, IDrawingOutline, esriSystem.IPersist, esriSystem.IPersistStream, esriSystem.ISupportErrorInfo, esriSystem.IDocumentVersionSupportGEN
 	{
 		/// <summary>

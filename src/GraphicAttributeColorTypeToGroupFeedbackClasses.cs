@@ -11,7 +11,7 @@ namespace zenleVan
     /// class. ClassInterfaceType.None means no class interface is generated, so callers reach the
     /// members only through the listed interfaces.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("584739C6-22D9-4BA6-8A31-6E09196931C1")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -57,7 +57,7 @@ namespace zenleVan
     /// This editor also implements IGraphicAttributeTypeUsingUnits, so besides the shared four
     /// methods it converts values between units.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("E35A38F8-293F-462E-9D32-672D88852C2C")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -106,7 +106,7 @@ namespace zenleVan
     /// The number editor exposes only IGraphicAttributeType, so it has no unit conversion, unlike
     /// the dash and size editors.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("404A14F9-BAB3-4B6C-82B1-9536DBD57C3E")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -139,7 +139,7 @@ namespace zenleVan
     /// Besides the shared editor methods, the choice-list editor builds its list with AddValue and
     /// walks it with Reset and NextValue.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("E7B41947-0247-4DFE-983E-E4D05FA7BF31")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -193,7 +193,7 @@ namespace zenleVan
     /// The integer editor has the same four-method shape as the number editor and no unit
     /// conversion.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("781BCFF2-8DB8-4D19-98D6-6D36DF3759F5")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -225,7 +225,7 @@ namespace zenleVan
     /// <summary>
     /// The marker editor exposes only the shared four methods.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("238B99DC-D2E6-4C01-83AC-E0F912432DB8")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -258,7 +258,7 @@ namespace zenleVan
     /// The size editor implements IGraphicAttributeTypeUsingUnits like the dash editor, so size
     /// values can be moved between units with FormatForDisplay and FormatFromDisplay.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("B4CF9489-F10C-4647-85CE-6BC3143A30EF")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -302,7 +302,7 @@ namespace zenleVan
     /// <summary>
     /// The text editor exposes only the shared four methods.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("29E48D6D-55E3-401D-A245-EE275E560423")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -336,7 +336,7 @@ namespace zenleVan
     /// IPersistStream and IXMLSerialize, so it can be copied, compared, saved to a stream and saved
     /// to XML.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("7EE9C495-D123-11D0-8383-080009B996CC")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -521,7 +521,7 @@ namespace zenleVan
     /// This groups several display feedbacks. It is driven through IDisplayFeedback for drawing and
     /// through ISet for membership, and members cross as IUnknown.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("44276912-98C1-11D1-8464-0000F875B9C6")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]

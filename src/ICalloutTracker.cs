@@ -10,9 +10,9 @@ namespace zenleVan
     /// ISelectionTracker, so members must never be reordered, inserted or removed.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(256)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("A761D652-065F-11D4-826F-0080C79F0371")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ICalloutTracker : ISelectionTracker
     {
         

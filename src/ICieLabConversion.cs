@@ -9,9 +9,9 @@ namespace zenleVan
     /// COM interop declaration; member order fixes the vtable slots and must not change.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(256)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("137E39DB-3E98-11D2-AAF7-00C04FA334B3")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ICieLabConversion
     {
         

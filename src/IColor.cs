@@ -10,9 +10,9 @@ namespace zenleVan
     /// step by two.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(256)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("20CD40B0-8F3D-11D0-8590-0800091A2A72")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IColor
     {
         

@@ -9,9 +9,9 @@ namespace zenleVan
     /// COM interop declaration with a single vtable slot.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(256)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("BEB87091-C0B4-11D0-8379-080009B996CC")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IColorRamp
     {
         

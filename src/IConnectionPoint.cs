@@ -11,7 +11,7 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("B196B286-BAB4-101A-B69C-00AA00341D07")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IConnectionPoint
     {
         

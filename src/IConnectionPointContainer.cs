@@ -9,7 +9,7 @@ namespace zenleVan
     /// Attribute order is immaterial; the Guid alone identifies the interface.
     /// </summary>
     [ComImport()]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [Guid("B196B284-BAB4-101A-B69C-00AA00341D07")]
     public interface IConnectionPointContainer
     {

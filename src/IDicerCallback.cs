@@ -9,9 +9,9 @@ namespace zenleVan
     /// Callback interface, invoked with a native device-context handle passed as an int.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(256)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("E6BDAA7F-4D35-11D0-98BE-00805F7CED21")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDicerCallback
     {
         

@@ -9,9 +9,9 @@ namespace zenleVan
     /// COM interop declaration; member order fixes the vtable slots.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(256)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("E6BDB002-4D35-11D0-98BE-00805F7CED21")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDisplay
     {
         

@@ -10,9 +10,9 @@ namespace zenleVan
     /// two.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(256)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("DC8333BD-A1D9-11D3-9F61-00C04F6BC5F4")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDisplay3D
     {
         

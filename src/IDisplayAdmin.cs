@@ -9,9 +9,9 @@ namespace zenleVan
     /// COM interop declaration with a single read-only property.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(256)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("12E361F0-1907-11D3-80C7-0080C79F0371")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDisplayAdmin
     {
         

@@ -10,9 +10,9 @@ namespace zenleVan
     /// the DispIds.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(256)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("D915EC07-7B4F-47FD-B59B-3252F3A3B610")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDisplayAdmin2
     {
         

@@ -34,8 +34,8 @@ namespace zenleVan
     /// Outgoing event interface; the method order must match the native layout.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [Guid("E6BDB003-4D35-11D0-98BE-00805F7CED21")]
     public interface IDisplayEvents
     {

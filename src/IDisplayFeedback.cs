@@ -9,9 +9,9 @@ namespace zenleVan
     /// COM interop declaration; member order fixes the vtable slots.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(256)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("D2C13E55-4BEA-11D1-B6CC-080009B996CC")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDisplayFeedback
     {
         

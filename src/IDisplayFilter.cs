@@ -9,9 +9,9 @@ namespace zenleVan
     /// COM interop declaration; member order fixes the vtable slots.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(256)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("19F85377-1387-11D3-B89C-00600802E603")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDisplayFilter
     {
         

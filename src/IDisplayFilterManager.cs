@@ -10,9 +10,9 @@ namespace zenleVan
     /// inherited IDisplayAdmin slot.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(256)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("F0815360-19E1-11D3-80C8-0080C79F0371")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDisplayFilterManager : IDisplayAdmin
     {
         

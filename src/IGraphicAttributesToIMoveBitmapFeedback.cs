@@ -7,9 +7,9 @@ namespace zenleVan
     /// queries for it.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("7200F877-D9F9-4B54-940E-1E3A68363E2D")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGraphicAttributes
     {
         /// <summary>
@@ -38,9 +38,9 @@ namespace zenleVan
 
    
     [System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("2AF790AD-4539-43C8-870E-FA75A50B9988")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGraphicsOutline
     {
         /// <summary>
@@ -85,9 +85,9 @@ namespace zenleVan
     /// in this order, so their position must match the native slots.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("20CD40B4-8F3D-11D0-8590-0800091A2A72")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGrayColor : zenleVan.IColor
     {
         [System.Runtime.InteropServices.DispId(1610678272), System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]
@@ -118,9 +118,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("7EE9C491-D123-11D0-8383-080009B996CC")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IHlsColor : zenleVan.IColor
     {
         [System.Runtime.InteropServices.DispId(1610678272), System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]
@@ -140,9 +140,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("20CD40B3-8F3D-11D0-8590-0800091A2A72")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IHsvColor : zenleVan.IColor
     {
         [System.Runtime.InteropServices.DispId(1610678272), System.Runtime.InteropServices.ComAliasName("esriSystem.OLE_COLOR")]
@@ -158,9 +158,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("A45F4F70-CAAA-4FE1-A96B-2F483DE67A68")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IItalic : zenleVan.IFontAttribute
     {
         /// <summary>
@@ -172,9 +172,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("D7301B51-E92E-11D2-98CE-0080C7E04196")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILayerColorLock
     {
         /// <summary>
@@ -185,9 +185,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("D7301B50-E92E-11D2-98CE-0080C7E04196")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILayerVisible
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -195,9 +195,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("533D88F0-0A1A-11D2-B27F-0000F878229E")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILineDecoration
     {
         /// <summary>
@@ -244,9 +244,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("533D88F2-0A1A-11D2-B27F-0000F878229E")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILineDecorationElement
     {
         /// <summary>
@@ -295,9 +295,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("7A8276CB-5483-11D1-B6CF-080009B996CC")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILineMovePointFeedback : zenleVan.IDisplayFeedback
     {
         /// <summary>
@@ -326,9 +326,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("84F0A9DD-8B74-4B84-BD38-5EEE0154CD34")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILineStroke
     {
         /// <summary>
@@ -342,9 +342,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("A7BE1534-8847-4A3B-BA08-4D4A94405427")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMapContext
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -379,9 +379,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("AE41E4F0-DDE7-11D3-8216-0080C79F0371")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMarkerBackground
     {
         /// <summary>
@@ -400,9 +400,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("572D1037-7815-11D3-9F6A-00C04F6BC8DD")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMarkerMask
     {
         /// <summary>
@@ -417,9 +417,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("43A0A7C4-B01C-491A-9481-BF9EE1584D42")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMarkerPlacement
     {
         /// <summary>
@@ -434,9 +434,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("A8577A00-7283-11D2-9816-0080C7E04196")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMarkerTextBackground : zenleVan.ITextBackground
     {
         /// <summary>
@@ -455,9 +455,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("9DB25FDF-3C75-11D2-AAF6-00C04FA334B3")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMonitorSettings
     {
         /// <summary>
@@ -483,9 +483,9 @@ namespace zenleVan
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("956B2B6B-C169-441A-9203-6E1B4C2B4FBF")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMoveBitmapFeedback : zenleVan.IDisplayFeedback
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

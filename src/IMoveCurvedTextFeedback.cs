@@ -9,8 +9,8 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("4516B1D1-F799-4902-A4DD-1CBAE5035BE3")]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMoveCurvedTextFeedback : IDisplayFeedback
     {
         

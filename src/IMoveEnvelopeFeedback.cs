@@ -9,8 +9,8 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("9BF56F81-4F36-11D1-B6CD-080009B996CC")]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMoveEnvelopeFeedback : IDisplayFeedback
     {
         

@@ -9,8 +9,8 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("521B9DF3-0166-11D2-A254-080009B6F22B")]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMoveGeometryFeedback : IDisplayFeedback
     {
         

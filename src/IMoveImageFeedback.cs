@@ -8,8 +8,8 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("8C25C471-2030-11D2-A28C-080009B6F22B")]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMoveImageFeedback : IDisplayFeedback
     {
         
@@ -28,8 +28,8 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("781E1C4C-1BFD-44DE-B524-024437710FAB")]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMoveImageFeedback2 : IDisplayFeedback
     {
         

@@ -8,8 +8,8 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("3DC6BB2C-D398-4CEF-934A-91FDD53288D4")]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMoveInteraction
     {
         

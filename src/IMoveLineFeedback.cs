@@ -8,8 +8,8 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("7A8276C7-5483-11D1-B6CF-080009B996CC")]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMoveLineFeedback : IDisplayFeedback
     {
         

@@ -8,8 +8,8 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("3C70BADA-2429-11D3-9F36-00C04F6BDD7F")]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMovePointFeedback : IDisplayFeedback
     {
         

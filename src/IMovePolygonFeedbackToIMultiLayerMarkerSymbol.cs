@@ -8,8 +8,8 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("7A8276C9-5483-11D1-B6CF-080009B996CC")]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMovePolygonFeedback : IDisplayFeedback
     {
         
@@ -29,8 +29,8 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("B44637C6-F488-41B4-B222-07AA9C04A3D6")]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMoveTextAlongShapeFeedback : IDisplayFeedback
     {
         
@@ -64,8 +64,8 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("DD61D811-A912-48E6-9146-073D1264DA48")]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMoveTextFeedback : IDisplayFeedback
     {
         
@@ -94,8 +94,8 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("7914E5EC-C892-11D0-8BB6-080009EE4E41")]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMultiLayerFillSymbol : IFillSymbol
     {
         
@@ -124,8 +124,8 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("7914E5DE-C892-11D0-8BB6-080009EE4E41")]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMultiLayerLineSymbol : ILineSymbol
     {
         
@@ -146,8 +146,8 @@ namespace zenleVan
     /// </summary>
     [ComImport()]
     [Guid("7914E5E4-C892-11D0-8BB6-080009EE4E41")]
-    [TypeLibType(((short)(256)))]
-    [InterfaceType(((short)(1)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMultiLayerMarkerSymbol : IMarkerSymbol
     {
         

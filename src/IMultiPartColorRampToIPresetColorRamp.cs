@@ -3,11 +3,11 @@ namespace zenleVan
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// InterfaceType 1 marks an IUnknown-only interface, so calls bind by vtable slot in
+    /// InterfaceIsIUnknown marks an IUnknown-only interface, so calls bind by vtable slot in
     /// declaration order. Reordering, inserting or removing any member here or in the interfaces
     /// below shifts every later slot and calls the wrong native method.
     /// </summary>
-    [ComImport, Guid("BEB87098-C0B4-11D0-8379-080009B996CC"), TypeLibType((short) 256), InterfaceType((short) 1)]
+    [ComImport, Guid("BEB87098-C0B4-11D0-8379-080009B996CC"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMultiPartColorRamp : IColorRamp
     {
         /// <summary>
@@ -27,7 +27,7 @@ namespace zenleVan
         void RemoveRamp([In] int index);
     }
 
-    [ComImport, InterfaceType((short) 1), Guid("B6F4B6CB-B455-487C-84D0-6F9E2726BA20"), TypeLibType((short) 256)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("B6F4B6CB-B455-487C-84D0-6F9E2726BA20"), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface INewCircleFeedback : IDisplayFeedback
     {
         /// <summary>
@@ -41,7 +41,7 @@ namespace zenleVan
         esriGeometry.ICircularArc Stop();
     }
 
-    [ComImport, TypeLibType((short) 256), InterfaceType((short) 1), Guid("417AF471-CD15-11D2-9F30-00C04F6BC8DD")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("417AF471-CD15-11D2-9F30-00C04F6BC8DD")]
     public interface INewBezierCurveFeedback : IDisplayFeedback
     {
         void Refresh([In, ComAliasName("esriSystem.OLE_HANDLE")] int hDC);
@@ -52,7 +52,7 @@ namespace zenleVan
         esriGeometry.IPolyline Stop();
     }
 
-    [ComImport, Guid("9BF56F82-4F36-11D1-B6CD-080009B996CC"), TypeLibType((short) 256), InterfaceType((short) 1)]
+    [ComImport, Guid("9BF56F82-4F36-11D1-B6CD-080009B996CC"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface INewEnvelopeFeedback : IDisplayFeedback
     {
         void Refresh([In, ComAliasName("esriSystem.OLE_HANDLE")] int hDC);
@@ -62,7 +62,7 @@ namespace zenleVan
         esriGeometry.IEnvelope Stop();
     }
 
-    [ComImport, Guid("4E08B552-F52B-11D3-9315-00600802E603"), InterfaceType((short) 1), TypeLibType((short) 256)]
+    [ComImport, Guid("4E08B552-F52B-11D3-9315-00600802E603"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface INewEnvelopeFeedback2 : IDisplayFeedback
     {
         /// <summary>
@@ -117,7 +117,7 @@ namespace zenleVan
         esriGeometry.IGeometry Stop();
     }
 
-    [InterfaceType((short) 1), ComImport, TypeLibType((short) 256), Guid("861A7B31-516D-11D1-B6CE-080009B996CC")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("861A7B31-516D-11D1-B6CE-080009B996CC")]
     public interface INewLineFeedback : IDisplayFeedback
     {
         void Refresh([In, ComAliasName("esriSystem.OLE_HANDLE")] int hDC);
@@ -128,7 +128,7 @@ namespace zenleVan
         esriGeometry.IPolyline Stop();
     }
 
-    [TypeLibType((short) 256), InterfaceType((short) 1), ComImport, Guid("7A8276C1-5483-11D1-B6CF-080009B996CC")]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport, Guid("7A8276C1-5483-11D1-B6CF-080009B996CC")]
     public interface INewMultiPointFeedback : IDisplayFeedback
     {
         void Refresh([In, ComAliasName("esriSystem.OLE_HANDLE")] int hDC);
@@ -145,7 +145,7 @@ namespace zenleVan
         void Stop();
     }
 
-    [TypeLibType((short) 256), Guid("7A8276C5-5483-11D1-B6CF-080009B996CC"), InterfaceType((short) 1), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("7A8276C5-5483-11D1-B6CF-080009B996CC"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
     public interface INewPolygonFeedback : IDisplayFeedback
     {
         void Refresh([In, ComAliasName("esriSystem.OLE_HANDLE")] int hDC);
@@ -156,7 +156,7 @@ namespace zenleVan
         esriGeometry.IPolygon Stop();
     }
 
-    [ComImport, Guid("5C3AC217-10C5-401B-B3EB-6A6D93E5D58C"), TypeLibType((short) 256), InterfaceType((short) 1)]
+    [ComImport, Guid("5C3AC217-10C5-401B-B3EB-6A6D93E5D58C"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface INewTextBezierCurveFeedback : IDisplayFeedback
     {
         void Refresh([In, ComAliasName("esriSystem.OLE_HANDLE")] int hDC);
@@ -171,7 +171,7 @@ namespace zenleVan
         esriGeometry.IPolyline Stop();
     }
 
-    [ComImport, TypeLibType((short) 256), InterfaceType((short) 1), Guid("B46B915D-D256-481B-82E8-C48ED99F4D19")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("B46B915D-D256-481B-82E8-C48ED99F4D19")]
     public interface INewTextFeedback : IDisplayFeedback
     {
         void Refresh([In, ComAliasName("esriSystem.OLE_HANDLE")] int hDC);
@@ -180,7 +180,7 @@ namespace zenleVan
         void Stop();
     }
 
-    [TypeLibType((short) 256), ComImport, InterfaceType((short) 1), Guid("31D09585-7431-4AE1-BE2B-1FD8233473D1")]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("31D09585-7431-4AE1-BE2B-1FD8233473D1")]
     public interface IOutputContext
     {
         /// <summary>
@@ -192,7 +192,7 @@ namespace zenleVan
         esriGeometry.IGeometry FromMapToOutput([In, MarshalAs(UnmanagedType.Interface)] esriGeometry.IGeometry ingeom);
     }
 
-    [Guid("D842B081-330C-11D2-9168-0000F87808EE"), TypeLibType((short) 256), InterfaceType((short) 1), ComImport]
+    [Guid("D842B081-330C-11D2-9168-0000F87808EE"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
     public interface IPictureFillSymbol : IFillSymbol
     {
         /// <summary>
@@ -202,19 +202,19 @@ namespace zenleVan
         void CreateFillSymbolFromFile([In] esriIPictureType Type, [In, MarshalAs(UnmanagedType.BStr)] string fileName);
     }
 
-    [ComImport, Guid("22C8C5A0-84FC-11D4-834D-0080C79F0371"), TypeLibType((short) 256), InterfaceType((short) 1)]
+    [ComImport, Guid("22C8C5A0-84FC-11D4-834D-0080C79F0371"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IPictureLineSymbol : ILineSymbol
     {
         void CreateLineSymbolFromFile([In] esriIPictureType Type, [In, MarshalAs(UnmanagedType.BStr)] string fileName);
     }
 
-    [Guid("7914E5E9-C892-11D0-8BB6-080009EE4E41"), TypeLibType((short) 256), InterfaceType((short) 1), ComImport]
+    [Guid("7914E5E9-C892-11D0-8BB6-080009EE4E41"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
     public interface IPictureMarkerSymbol : IMarkerSymbol
     {
         void CreateMarkerSymbolFromFile([In] esriIPictureType Type, [In, MarshalAs(UnmanagedType.BStr)] string fileName);
     }
 
-    [ComImport, InterfaceType((short) 1), TypeLibType((short) 256), Guid("4C929701-12F0-4CE0-BB67-F08F6B65B66B")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("4C929701-12F0-4CE0-BB67-F08F6B65B66B")]
     public interface IPointCollectionTracker
     {
         /// <summary>
@@ -224,7 +224,7 @@ namespace zenleVan
         int FindNodeIndex([In, MarshalAs(UnmanagedType.Interface)] esriGeometry.IPoint cursorPosition);
     }
 
-    [ComImport, Guid("7A8276CD-5483-11D1-B6CF-080009B996CC"), InterfaceType((short) 1), TypeLibType((short) 256)]
+    [ComImport, Guid("7A8276CD-5483-11D1-B6CF-080009B996CC"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IPolygonMovePointFeedback : IDisplayFeedback
     {
         void Refresh([In, ComAliasName("esriSystem.OLE_HANDLE")] int hDC);
@@ -238,7 +238,7 @@ namespace zenleVan
         esriGeometry.IPolygon Stop();
     }
 
-    [TypeLibType((short) 256), ComImport, Guid("BEB87097-C0B4-11D0-8379-080009B996CC"), InterfaceType((short) 1)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport, Guid("BEB87097-C0B4-11D0-8379-080009B996CC"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IPresetColorRamp : IColorRamp
     {
         /// <summary>

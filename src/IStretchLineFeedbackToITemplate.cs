@@ -8,7 +8,7 @@ namespace zenleVan {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("89967502-A95F-11D1-AE9C-0000F80372B4")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface IStretchLineFeedback : IDisplayFeedback {
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace zenleVan {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("17049F80-8E15-11D2-983E-0080C7E04196")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IStyleImporter {
 
@@ -154,13 +154,13 @@ namespace zenleVan {
     }
 
     /// <summary>
-    /// Core drawing interface; the TypeLibType value of 256 marks it as OLE-automation compatible
+    /// Core drawing interface; FOleAutomation marks it as OLE-automation compatible
     /// and is copied from the type library.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F3435802-5779-11D0-98BF-00805F7CED21")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface ISymbol {
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace zenleVan {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6CFF7E07-0502-11D4-9F7C-00C04F6BC709")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface ISymbolArray {
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace zenleVan {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("0E5D8C65-8D91-11D3-9FCA-00C04F6BC6A5")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface ISymbolCollection {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -263,7 +263,7 @@ namespace zenleVan {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("7ED742B9-0AEF-40A0-A9A5-DE2A302692F2")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface ISymbolCollection2 {
 
         /// <summary>
@@ -310,7 +310,7 @@ namespace zenleVan {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("877A260A-CACB-48F6-AAF9-A24CE3BC75FF")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface ISymbolIdentifier2 {
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace zenleVan {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("7914E5F4-C892-11D0-8BB6-080009EE4E41")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface ITemplate {
 
         /// <summary>

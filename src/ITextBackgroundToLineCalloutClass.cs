@@ -7,13 +7,13 @@ namespace zenleVan {
 	
 	/// <summary>
 	/// Member order in every ComImport interface here must match the native vtable order. With
-	/// InterfaceType 1 (IUnknown-based), calls bind by slot position, not by name. Reordering,
+	/// InterfaceIsIUnknown, calls bind by slot position, not by name. Reordering,
 	/// inserting or removing a member makes calls land on the wrong native method.
 	/// </summary>
 	[Guid("8FEB6611-2A0D-11D1-9A44-0080C7EC5C96")]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(256)))]
-	[InterfaceType(((System.Int16)(1)))]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ITextBackground {
 		
 		/// <summary>
@@ -27,8 +27,8 @@ namespace zenleVan {
 	
 	[Guid("BF5BD367-5223-49C0-8DB0-FBC9D7CF36BB")]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(256)))]
-	[InterfaceType(((System.Int16)(1)))]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ITextDrawSupport {
 		
 		/// <summary>
@@ -47,8 +47,8 @@ namespace zenleVan {
 	
 	[Guid("6A7EF982-6924-11D2-980D-0080C7E04196")]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(256)))]
-	[InterfaceType(((System.Int16)(1)))]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ITextMargins {
 		
 		/// <summary>
@@ -62,8 +62,8 @@ namespace zenleVan {
 	
 	[Guid("55D9F654-5CDE-4842-8E47-70518079FE1A")]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(256)))]
-	[InterfaceType(((System.Int16)(1)))]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ITextParser {
 		
 		/// <summary>
@@ -79,8 +79,8 @@ namespace zenleVan {
 	
 	[Guid("B65A3E75-2993-11D1-9A43-0080C7EC5C96")]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(256)))]
-	[InterfaceType(((System.Int16)(1)))]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ITextPath {
 		
 		/// <summary>
@@ -99,8 +99,8 @@ namespace zenleVan {
 	
 	[Guid("6EA0E1E0-13E5-46D0-82AD-69F8993A67E3")]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(256)))]
-	[InterfaceType(((System.Int16)(1)))]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ITextPath2 {
 		
 		/// <summary>
@@ -112,8 +112,8 @@ namespace zenleVan {
 	
 	[Guid("A80B5E91-7F9C-11D0-9410-080009EEBECB")]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(256)))]
-	[InterfaceType(((System.Int16)(1)))]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ITextSymbol {
 		
 		void GetTextSize([ComAliasName("esriSystem.OLE_HANDLE")] [In()] int hDC, [MarshalAs(UnmanagedType.Interface)] [In()] esriGeometry.ITransformation Transformation, [MarshalAs(UnmanagedType.BStr)] [In()] string Text, out double xSize, out double ySize);
@@ -121,8 +121,8 @@ namespace zenleVan {
 	
 	[Guid("E6BDB001-4D35-11D0-98BE-00805F7CED21")]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(256)))]
-	[InterfaceType(((System.Int16)(1)))]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ITransformEvents {
 		
 		/// <summary>
@@ -166,8 +166,8 @@ namespace zenleVan {
 	
 	[Guid("19F85378-1387-11D3-B89C-00600802E603")]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(256)))]
-	[InterfaceType(((System.Int16)(1)))]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ITransparencyDisplayFilter : zenleVan.IDisplayFilter {
 		
 		/// <summary>
@@ -180,8 +180,8 @@ namespace zenleVan {
 	
 	[Guid("F9292DE5-7D71-41CB-8224-3685744CF564")]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(256)))]
-	[InterfaceType(((System.Int16)(1)))]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IUnderline : zenleVan.IFontAttribute {
 		
 		/// <summary>
@@ -197,8 +197,8 @@ namespace zenleVan {
 	
 	[Guid("272369D5-140A-444B-A505-0983BDDCDBAB")]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(256)))]
-	[InterfaceType(((System.Int16)(1)))]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IUpdateLegendInfo {
 		
 		/// <summary>
@@ -215,8 +215,8 @@ namespace zenleVan {
 	
 	[Guid("77748C81-73FC-11D2-8506-0000F875B9C6")]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(256)))]
-	[InterfaceType(((System.Int16)(1)))]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IVertexFeedback : zenleVan.IDisplayFeedback {
 		
 		void Refresh([ComAliasName("esriSystem.OLE_HANDLE")] [In()] int hDC);
@@ -231,8 +231,8 @@ namespace zenleVan {
 	
 	[Guid("DF0F7BA7-1C31-44CB-975F-87FF272793AA")]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(256)))]
-	[InterfaceType(((System.Int16)(1)))]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IWordBoundaries {
 		
 		/// <summary>
@@ -243,13 +243,13 @@ namespace zenleVan {
 	}
 	
 	/// <summary>
-	/// TypeLibType 2 marks the coclass as creatable. The extern members have no managed body; each
+	/// FCanCreate marks the coclass as creatable. The extern members have no managed body; each
 	/// call is forwarded to the COM object behind the instance.
 	/// </summary>
 	[Guid("1C352F40-298E-11D3-9F4F-00C04F6BC619")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(2)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class IlluminationPropsClass : IlluminationProps, zenleVan.IIlluminationProps, esriSystem.IPersistStream, esriSystem.IPersist, esriSystem.IClone {
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -299,7 +299,7 @@ namespace zenleVan {
 	[Guid("C8D09ED3-4FBB-11D1-9A72-0080C7EC5C96")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
-	[TypeLibType(((System.Int16)(2)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class LineCalloutClass : LineCallout, zenleVan.ILineCallout, zenleVan.ITextBackground, zenleVan.ITextBackground2, zenleVan.IMarkerBackground, zenleVan.ITextMargins, zenleVan.IQueryGeometry, esriSystem.IPersistStream, esriSystem.IPersist, esriSystem.IClone, zenleVan.IDisplayName, esriSystem.IXMLSerialize {
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -10,7 +10,7 @@ namespace zenleVan
     /// The runtime creates the native object by this CLSID, so the Guid must not change. No member
     /// has a managed body; each call goes through COM interop.
     /// </summary>
-    [Guid("533D88F5-0A1A-11D2-B27F-0000F878229E"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
+    [Guid("533D88F5-0A1A-11D2-B27F-0000F878229E"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class LineDecorationClass : LineDecoration, ILineDecoration, IPersistStream, IPersist, IClone
     {

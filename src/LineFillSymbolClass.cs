@@ -10,7 +10,7 @@ namespace zenleVan
     /// The runtime binds to the native class through this CLSID; changing it breaks creation. Every
     /// member forwards to the native object.
     /// </summary>
-    [Guid("7914E606-C892-11D0-8BB6-080009EE4E41"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
+    [Guid("7914E606-C892-11D0-8BB6-080009EE4E41"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class LineFillSymbolClass : LineFillSymbol, ILineFillSymbol, IMapLevel, ISymbol, IPropertySupport, IPersistStream, IPersist, IClone, IDisplayName
     {

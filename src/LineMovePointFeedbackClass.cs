@@ -9,7 +9,7 @@ namespace zenleVan
     /// The CLSID binds this wrapper to the native feedback object; each call goes to native code
     /// through COM.
     /// </summary>
-    [Guid("7A8276CC-5483-11D1-B6CF-080009B996CC"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
+    [Guid("7A8276CC-5483-11D1-B6CF-080009B996CC"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class LineMovePointFeedbackClass : LineMovePointFeedback, ILineMovePointFeedback
     {

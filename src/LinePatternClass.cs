@@ -9,7 +9,7 @@ namespace zenleVan
     /// <summary>
     /// The runtime creates the native pattern through this CLSID; members carry no managed code.
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("444F0F52-DABF-4639-B239-9A88B3C3F830"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class LinePatternClass : LinePattern, IFillPattern, IGraphicAttributes, IDrawingOutline, IPersist, IPersistStream, ISupportErrorInfo, IDocumentVersionSupportGEN
     {

@@ -9,7 +9,7 @@ namespace zenleVan
     /// <summary>
     /// The CLSID binds the wrapper to the native stroke; all members are forwarded through COM.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("BD2A7F5C-1D8B-4221-B3B0-7F40B0305503"), TypeLibType(2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("BD2A7F5C-1D8B-4221-B3B0-7F40B0305503"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class LineStrokeClass : LineStroke, ILineStroke, IGraphicAttributes, IDrawingOutline, IPersist, IPersistStream, ISupportErrorInfo, IDocumentVersionSupportGEN
     {
         /// <summary>

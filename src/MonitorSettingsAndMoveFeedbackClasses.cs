@@ -7,13 +7,13 @@ namespace zenleVan
 
   /// <summary>
   /// Runtime-callable wrapper for a COM coclass. ComImport with the Guid makes "new" create the COM
-  /// object from the registry, and every extern member forwards to it. TypeLibType(2) is
-  /// TypeLibTypeFlags.FCanCreate. ClassInterface((short) 0) is ClassInterfaceType.None, so callers
+  /// object from the registry, and every extern member forwards to it. TypeLibType(TypeLibTypeFlags.FCanCreate) is
+  /// TypeLibTypeFlags.FCanCreate. ClassInterface(ClassInterfaceType.None) is ClassInterfaceType.None, so callers
   /// reach the object only through the listed interfaces.
   /// </summary>
-  [TypeLibType(2)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [Guid("9DB25FE0-3C75-11D2-AAF6-00C04FA334B3")]
-  [ClassInterface((short) 0)]
+  [ClassInterface(ClassInterfaceType.None)]
   [ComImport]
   public class MonitorSettingsClass : MonitorSettings, IMonitorSettings
   {
@@ -45,8 +45,8 @@ namespace zenleVan
   /// caller has to track the final position itself.
   /// </summary>
   [Guid("4993083D-DEE5-42AB-B312-2E038296D186")]
-  [ClassInterface((short) 0)]
-  [TypeLibType(2)]
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [ComImport]
   public class MoveBitmapFeedbackClass : MoveBitmapFeedback, IMoveBitmapFeedback
   {
@@ -60,9 +60,9 @@ namespace zenleVan
     public virtual extern void Stop();
   }
 
-  [ClassInterface((short) 0)]
+  [ClassInterface(ClassInterfaceType.None)]
   [Guid("A8BECDF3-90DD-4452-8DF9-37D8577C8C94")]
-  [TypeLibType(2)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [ComImport]
   public class MoveCurvedTextFeedbackClass : MoveCurvedTextFeedback, IMoveCurvedTextFeedback
   {
@@ -87,8 +87,8 @@ namespace zenleVan
     public virtual extern esriGeometry.IGeometry Stop();
   }
 
-  [ClassInterface((short) 0)]
-  [TypeLibType(2)]
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [Guid("9BF56F83-4F36-11D1-B6CD-080009B996CC")]
   [ComImport]
   public class MoveEnvelopeFeedbackClass : MoveEnvelopeFeedback, IMoveEnvelopeFeedback
@@ -105,8 +105,8 @@ namespace zenleVan
   }
 
   [Guid("521B9DF4-0166-11D2-A254-080009B6F22B")]
-  [TypeLibType(2)]
-  [ClassInterface((short) 0)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+  [ClassInterface(ClassInterfaceType.None)]
   [ComImport]
   public class MoveGeometryFeedbackClass : MoveGeometryFeedback, IMoveGeometryFeedback
   {
@@ -127,8 +127,8 @@ namespace zenleVan
   }
 
   [Guid("8C25C472-2030-11D2-A28C-080009B6F22B")]
-  [ClassInterface((short) 0)]
-  [TypeLibType(2)]
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [ComImport]
   public class MoveImageFeedbackClass : MoveImageFeedback, IMoveImageFeedback, IMoveImageFeedback2
   {
@@ -175,8 +175,8 @@ namespace zenleVan
   }
 
   [Guid("7A8276C8-5483-11D1-B6CF-080009B996CC")]
-  [ClassInterface((short) 0)]
-  [TypeLibType(2)]
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [ComImport]
   public class MoveLineFeedbackClass : MoveLineFeedback, IMoveLineFeedback
   {
@@ -191,8 +191,8 @@ namespace zenleVan
     public virtual extern esriGeometry.IPolyline Stop();
   }
 
-  [TypeLibType(2)]
-  [ClassInterface((short) 0)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+  [ClassInterface(ClassInterfaceType.None)]
   [Guid("29D782C8-2429-11D3-9F36-00C04F6BDD7F")]
   [ComImport]
   public class MovePointFeedbackClass : MovePointFeedback, IMovePointFeedback
@@ -211,9 +211,9 @@ namespace zenleVan
     public virtual extern esriGeometry.IPoint Stop();
   }
 
-  [ClassInterface((short) 0)]
+  [ClassInterface(ClassInterfaceType.None)]
   [Guid("7A8276CA-5483-11D1-B6CF-080009B996CC")]
-  [TypeLibType(2)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [ComImport]
   public class MovePolygonFeedbackClass : MovePolygonFeedback, IMovePolygonFeedback
   {
@@ -232,8 +232,8 @@ namespace zenleVan
     public virtual extern esriGeometry.IPolygon Stop();
   }
 
-  [ClassInterface((short) 0)]
-  [TypeLibType(2)]
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [Guid("24D1E2B3-AD64-4B5A-9F84-A19C33C9D79D")]
   [ComImport]
   public class MoveTextAlongShapeFeedbackClass : MoveTextAlongShapeFeedback, IMoveTextAlongShapeFeedback
@@ -262,9 +262,9 @@ namespace zenleVan
     public virtual extern esriGeometry.IGeometry Stop();
   }
 
-  [ClassInterface((short) 0)]
+  [ClassInterface(ClassInterfaceType.None)]
   [Guid("B8F39F30-867D-4CA7-8D26-1CEEAF530601")]
-  [TypeLibType(2)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [ComImport]
   public class MoveTextFeedbackClass : MoveTextFeedback, IMoveTextFeedback
   {

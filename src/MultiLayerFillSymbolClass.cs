@@ -12,7 +12,7 @@ namespace zenleVan
     /// stay fixed. An unregistered class fails at construction with a COMException. Value 0 exposes
     /// only the listed interfaces, and 2 marks the class creatable.
     /// </summary>
-    [ClassInterface((short) 0), Guid("7914E604-C892-11D0-8BB6-080009EE4E41"), ComImport, TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("7914E604-C892-11D0-8BB6-080009EE4E41"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MultiLayerFillSymbolClass : MultiLayerFillSymbol, IMultiLayerFillSymbol, IMapLevel, ISymbol, ILayerVisible, ILayerColorLock, IPropertySupport, IPersistStream, IPersist, IClone
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace zenleVan
     /// changing it creates a different object or fails with a COMException. Value 0 gives no
     /// generated class interface, and 2 allows creation.
     /// </summary>
-    [Guid("7914E5FA-C892-11D0-8BB6-080009EE4E41"), ComImport, ClassInterface((short) 0), TypeLibType((short) 2)]
+    [Guid("7914E5FA-C892-11D0-8BB6-080009EE4E41"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MultiLayerLineSymbolClass : MultiLayerLineSymbol, IMultiLayerLineSymbol, IMapLevel, ISymbol, ILayerVisible, ILayerColorLock, IPropertySupport, IPersistStream, IPersist, IClone
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace zenleVan
     /// Beyond the layer interfaces it also lists rotation, mask and marker background interfaces.
     /// Value 0 suppresses a generated class interface, and 2 permits creation.
     /// </summary>
-    [Guid("7914E5FF-C892-11D0-8BB6-080009EE4E41"), ClassInterface((short) 0), ComImport, TypeLibType((short) 2)]
+    [Guid("7914E5FF-C892-11D0-8BB6-080009EE4E41"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MultiLayerMarkerSymbolClass : MultiLayerMarkerSymbol, IMultiLayerMarkerSymbol, IMapLevel, ISymbol, ISymbolRotation, IMask, IMarkerBackgroundSupport, ILayerVisible, ILayerColorLock, IPropertySupport, IPersistStream, IPersist, IClone
     {
         /// <summary>

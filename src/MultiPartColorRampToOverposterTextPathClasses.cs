@@ -8,8 +8,8 @@ namespace zenleVan
     /// MultiPartColorRampClass Class
     /// </summary>
     [Guid("BEB87099-C0B4-11D0-8379-080009B996CC")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class MultiPartColorRampClass : MultiPartColorRamp, IMultiPartColorRamp, esriSystem.IClone, esriSystem.IPersist, esriSystem.IPersistStream
     {
@@ -74,8 +74,8 @@ namespace zenleVan
     /// NewBezierCurveFeedbackClass Class
     /// </summary>
     [Guid("CF6690BF-CDBF-11D2-9F31-00C04F6BC8DD")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class NewBezierCurveFeedbackClass : NewBezierCurveFeedback, INewBezierCurveFeedback
     {
@@ -100,8 +100,8 @@ namespace zenleVan
     /// NewCircleFeedbackClass Class
     /// </summary>
     [Guid("B25AFFF1-5A00-4120-92E0-452E8544E444")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class NewCircleFeedbackClass : NewCircleFeedback, INewCircleFeedback
     {
@@ -120,8 +120,8 @@ namespace zenleVan
     /// NewEnvelopeFeedbackClass Class
     /// </summary>
     [Guid("D2C13E54-4BEA-11D1-B6CC-080009B996CC")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class NewEnvelopeFeedbackClass : NewEnvelopeFeedback, INewEnvelopeFeedback, INewEnvelopeFeedback2
     {
@@ -199,8 +199,8 @@ namespace zenleVan
     /// NewLineFeedbackClass Class
     /// </summary>
     [Guid("7A8276C4-5483-11D1-B6CF-080009B996CC")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class NewLineFeedbackClass : NewLineFeedback, INewLineFeedback
     {
@@ -221,8 +221,8 @@ namespace zenleVan
     /// NewMultiPointFeedbackClass Class
     /// </summary>
     [Guid("7A8276C3-5483-11D1-B6CF-080009B996CC")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class NewMultiPointFeedbackClass : NewMultiPointFeedback, INewMultiPointFeedback
     {
@@ -244,8 +244,8 @@ namespace zenleVan
     /// NewPolygonFeedbackClass Class
     /// </summary>
     [Guid("7A8276C6-5483-11D1-B6CF-080009B996CC")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class NewPolygonFeedbackClass : NewPolygonFeedback, INewPolygonFeedback
     {
@@ -266,8 +266,8 @@ namespace zenleVan
     /// NewTextBezierCurveFeedbackClass Class
     /// </summary>
     [Guid("71957F32-4D7A-4374-A117-6969F9B820D5")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class NewTextBezierCurveFeedbackClass : NewTextBezierCurveFeedback, INewTextBezierCurveFeedback
     {
@@ -292,8 +292,8 @@ namespace zenleVan
     /// NewTextFeedbackClass Class
     /// </summary>
     [Guid("A01A77F0-D96A-4C4C-983C-C64190828C5A")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class NewTextFeedbackClass : NewTextFeedback, INewTextFeedback
     {
@@ -314,8 +314,8 @@ namespace zenleVan
     /// OutputContextClass Class
     /// </summary>
     [Guid("1C07BBCB-98EC-4AAE-B095-DCB6B0E1851E")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class OutputContextClass : OutputContext, IOutputContext, esriSystem.ISupportErrorInfo
     {
@@ -341,8 +341,8 @@ namespace zenleVan
     /// OverposterTextPathClass Class
     /// </summary>
     [Guid("E0554440-25CF-11D3-9F97-00C04F6BC6A5")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class OverposterTextPathClass : OverposterTextPath, IOverposterTextPath, ITextPath, esriSystem.IPersist
     {
