@@ -23,19 +23,19 @@ namespace zenleVan
         /// </summary>
         public int m_dwCookie;
         
-        public void DisplayStarted(IDisplay a)
+        public void DisplayStarted(IDisplay Display)
         {
             if (this.m_DisplayStartedDelegate != null)
             {
-                this.m_DisplayStartedDelegate(a);
+                this.m_DisplayStartedDelegate(Display);
             }
         }
         
-        public void DisplayFinished(IDisplay a)
+        public void DisplayFinished(IDisplay Display)
         {
             if (this.m_DisplayFinishedDelegate != null)
             {
-                this.m_DisplayFinishedDelegate(a);
+                this.m_DisplayFinishedDelegate(Display);
             }
         }
         
@@ -43,19 +43,19 @@ namespace zenleVan
         /// Arguments are passed through unchanged to the handler in the order the native source
         /// sends them.
         /// </summary>
-        public void DisplayInvalidated(IDisplay a, esriGeometry.IEnvelope b, bool c, short d)
+        public void DisplayInvalidated(IDisplay Display, esriGeometry.IEnvelope rect, bool erase, short cacheID)
         {
             if (this.m_DisplayInvalidatedDelegate != null)
             {
-                this.m_DisplayInvalidatedDelegate(a, b, c, d);
+                this.m_DisplayInvalidatedDelegate(Display, rect, erase, cacheID);
             }
         }
         
-        public void DisplayScrolled(IDisplay a, int b, int c)
+        public void DisplayScrolled(IDisplay Display, int deltaX, int deltaY)
         {
             if (this.m_DisplayScrolledDelegate != null)
             {
-                this.m_DisplayScrolledDelegate(a, b, c);
+                this.m_DisplayScrolledDelegate(Display, deltaX, deltaY);
             }
         }
 
@@ -76,15 +76,15 @@ namespace zenleVan
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         /// <summary>
-        /// Lazy attach on first add. The byte array identifies the display event interface in the
-        /// container. The helper list exists exactly while m_ConnectionPoint is non-null.
+        /// Lazy attach on first add, finding the connection point by the event interface's GUID. The
+        /// helper list exists exactly while m_ConnectionPoint is non-null.
         /// </summary>
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-            Guid riid = new Guid(new byte[] { 3, 0xb0, 0xbd, 0xe6, 0x35, 0x4d, 0xd0, 0x11, 0x98, 190, 0, 0x80, 0x5f, 0x7c, 0xed, 0x21 });
+            Guid riid = typeof(IDisplayEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         
@@ -92,7 +92,7 @@ namespace zenleVan
         /// Each add makes a new sink and a new native connection, so one handler added twice is
         /// called twice per event.
         /// </summary>
-        public void add_DisplayStarted(IDisplayEvents_DisplayStartedEventHandler a)
+        public void add_DisplayStarted(IDisplayEvents_DisplayStartedEventHandler handler)
         {
             // Locks on the provider so all adds, removes and Init run one at a time.
             Monitor.Enter(this);
@@ -103,12 +103,10 @@ namespace zenleVan
                     this.Init();
                 }
                 IDisplayEvents_SinkHelper item = new IDisplayEvents_SinkHelper();
-                int num = 0;
                 // Advise comes before the delegate is set. An event raised in between finds the
                 // field null and is dropped.
-                this.m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
-                item.m_DisplayStartedDelegate = a;
+                this.m_ConnectionPoint.Advise(item, out item.m_dwCookie);
+                item.m_DisplayStartedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(item);
             }
             finally
@@ -121,7 +119,7 @@ namespace zenleVan
         /// Removes only the first sink whose delegate equals the argument. An unknown handler or an
         /// empty list changes nothing.
         /// </summary>
-        public void remove_DisplayStarted(IDisplayEvents_DisplayStartedEventHandler a)
+        public void remove_DisplayStarted(IDisplayEvents_DisplayStartedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -136,7 +134,7 @@ namespace zenleVan
                         while (true)
                         {
                             IDisplayEvents_SinkHelper helper = (IDisplayEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_DisplayStartedDelegate != null) && helper.m_DisplayStartedDelegate.Equals(a))
+                            if ((helper.m_DisplayStartedDelegate != null) && helper.m_DisplayStartedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -168,7 +166,7 @@ namespace zenleVan
         /// <summary>
         /// Same scheme as add_DisplayStarted, setting only the DisplayFinished field.
         /// </summary>
-        public void add_DisplayFinished(IDisplayEvents_DisplayFinishedEventHandler a)
+        public void add_DisplayFinished(IDisplayEvents_DisplayFinishedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -178,10 +176,8 @@ namespace zenleVan
                     this.Init();
                 }
                 IDisplayEvents_SinkHelper item = new IDisplayEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
-                item.m_DisplayFinishedDelegate = a;
+                this.m_ConnectionPoint.Advise(item, out item.m_dwCookie);
+                item.m_DisplayFinishedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(item);
             }
             finally
@@ -193,7 +189,7 @@ namespace zenleVan
         /// <summary>
         /// Mirrors remove_DisplayStarted for DisplayFinished sinks.
         /// </summary>
-        public void remove_DisplayFinished(IDisplayEvents_DisplayFinishedEventHandler a)
+        public void remove_DisplayFinished(IDisplayEvents_DisplayFinishedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -207,7 +203,7 @@ namespace zenleVan
                         while (true)
                         {
                             IDisplayEvents_SinkHelper helper = (IDisplayEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_DisplayFinishedDelegate != null) && helper.m_DisplayFinishedDelegate.Equals(a))
+                            if ((helper.m_DisplayFinishedDelegate != null) && helper.m_DisplayFinishedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -237,7 +233,7 @@ namespace zenleVan
         /// <summary>
         /// Same scheme as add_DisplayStarted, setting only the DisplayInvalidated field.
         /// </summary>
-        public void add_DisplayInvalidated(IDisplayEvents_DisplayInvalidatedEventHandler a)
+        public void add_DisplayInvalidated(IDisplayEvents_DisplayInvalidatedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -247,10 +243,8 @@ namespace zenleVan
                     this.Init();
                 }
                 IDisplayEvents_SinkHelper item = new IDisplayEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
-                item.m_DisplayInvalidatedDelegate = a;
+                this.m_ConnectionPoint.Advise(item, out item.m_dwCookie);
+                item.m_DisplayInvalidatedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(item);
             }
             finally
@@ -262,7 +256,7 @@ namespace zenleVan
         /// <summary>
         /// Mirrors remove_DisplayStarted for DisplayInvalidated sinks.
         /// </summary>
-        public void remove_DisplayInvalidated(IDisplayEvents_DisplayInvalidatedEventHandler a)
+        public void remove_DisplayInvalidated(IDisplayEvents_DisplayInvalidatedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -276,7 +270,7 @@ namespace zenleVan
                         while (true)
                         {
                             IDisplayEvents_SinkHelper helper = (IDisplayEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_DisplayInvalidatedDelegate != null) && helper.m_DisplayInvalidatedDelegate.Equals(a))
+                            if ((helper.m_DisplayInvalidatedDelegate != null) && helper.m_DisplayInvalidatedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -306,7 +300,7 @@ namespace zenleVan
         /// <summary>
         /// Same scheme as add_DisplayStarted, setting only the DisplayScrolled field.
         /// </summary>
-        public void add_DisplayScrolled(IDisplayEvents_DisplayScrolledEventHandler a)
+        public void add_DisplayScrolled(IDisplayEvents_DisplayScrolledEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -316,10 +310,8 @@ namespace zenleVan
                     this.Init();
                 }
                 IDisplayEvents_SinkHelper item = new IDisplayEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
-                item.m_DisplayScrolledDelegate = a;
+                this.m_ConnectionPoint.Advise(item, out item.m_dwCookie);
+                item.m_DisplayScrolledDelegate = handler;
                 this.m_aEventSinkHelpers.Add(item);
             }
             finally
@@ -331,7 +323,7 @@ namespace zenleVan
         /// <summary>
         /// Mirrors remove_DisplayStarted for DisplayScrolled sinks.
         /// </summary>
-        public void remove_DisplayScrolled(IDisplayEvents_DisplayScrolledEventHandler a)
+        public void remove_DisplayScrolled(IDisplayEvents_DisplayScrolledEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -345,7 +337,7 @@ namespace zenleVan
                         while (true)
                         {
                             IDisplayEvents_SinkHelper helper = (IDisplayEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_DisplayScrolledDelegate != null) && helper.m_DisplayScrolledDelegate.Equals(a))
+                            if ((helper.m_DisplayScrolledDelegate != null) && helper.m_DisplayScrolledDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -376,9 +368,9 @@ namespace zenleVan
         /// The argument must implement IConnectionPointContainer, or the cast throws. Connecting
         /// waits for the first add.
         /// </summary>
-        public IDisplayEvents_EventProvider(object a)
+        public IDisplayEvents_EventProvider(object source)
         {
-            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) a;
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) source;
         }
         
         /// <summary>

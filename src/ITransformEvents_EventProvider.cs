@@ -30,51 +30,51 @@ namespace zenleVan
         /// The native source may call any method of the interface on each advised sink. A sink
         /// built for a different event has this field null and ignores the call.
         /// </summary>
-        public void BoundsUpdated(IDisplayTransformation a)
+        public void BoundsUpdated(IDisplayTransformation sender)
         {
             if (this.m_BoundsUpdatedDelegate != null)
             {
-                this.m_BoundsUpdatedDelegate(a);
+                this.m_BoundsUpdatedDelegate(sender);
             }
         }
         
-        public void VisibleBoundsUpdated(IDisplayTransformation a, bool b)
+        public void VisibleBoundsUpdated(IDisplayTransformation sender, bool sizeChanged)
         {
             if (this.m_VisibleBoundsUpdatedDelegate != null)
             {
-                this.m_VisibleBoundsUpdatedDelegate(a, b);
+                this.m_VisibleBoundsUpdatedDelegate(sender, sizeChanged);
             }
         }
         
-        public void DeviceFrameUpdated(IDisplayTransformation a, bool b)
+        public void DeviceFrameUpdated(IDisplayTransformation sender, bool sizeChanged)
         {
             if (this.m_DeviceFrameUpdatedDelegate != null)
             {
-                this.m_DeviceFrameUpdatedDelegate(a, b);
+                this.m_DeviceFrameUpdatedDelegate(sender, sizeChanged);
             }
         }
         
-        public void ResolutionUpdated(IDisplayTransformation a)
+        public void ResolutionUpdated(IDisplayTransformation sender)
         {
             if (this.m_ResolutionUpdatedDelegate != null)
             {
-                this.m_ResolutionUpdatedDelegate(a);
+                this.m_ResolutionUpdatedDelegate(sender);
             }
         }
         
-        public void RotationUpdated(IDisplayTransformation a)
+        public void RotationUpdated(IDisplayTransformation sender)
         {
             if (this.m_RotationUpdatedDelegate != null)
             {
-                this.m_RotationUpdatedDelegate(a);
+                this.m_RotationUpdatedDelegate(sender);
             }
         }
         
-        public void UnitsUpdated(IDisplayTransformation a)
+        public void UnitsUpdated(IDisplayTransformation sender)
         {
             if (this.m_UnitsUpdatedDelegate != null)
             {
-                this.m_UnitsUpdatedDelegate(a);
+                this.m_UnitsUpdatedDelegate(sender);
             }
         }
 
@@ -102,16 +102,16 @@ namespace zenleVan
         
         /// <summary>
         /// Attaches lazily on the first add, so creating the provider costs no native call. The
-        /// byte array is the identifier of the event interface to look up in the container.
+        /// GUID of the event interface is the identifier to look up in the container.
         /// FindConnectionPoint fails if the container does not expose it. The helper list is
         /// created here, so it exists exactly while m_ConnectionPoint is non-null.
         /// </summary>
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-            Guid riid = new Guid(new byte[] { 1, 0xb0, 0xbd, 0xe6, 0x35, 0x4d, 0xd0, 0x11, 0x98, 190, 0, 0x80, 0x5f, 0x7c, 0xed, 0x21 });
+            Guid riid = typeof(ITransformEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         
@@ -119,7 +119,7 @@ namespace zenleVan
         /// Every add creates a new sink and a new native connection, even for a handler already
         /// subscribed. Adding one handler twice therefore delivers each event to it twice.
         /// </summary>
-        public void add_BoundsUpdated(ITransformEvents_BoundsUpdatedEventHandler a)
+        public void add_BoundsUpdated(ITransformEvents_BoundsUpdatedEventHandler handler)
         {
             // Locks on the provider itself so adds and removes for all six events are serialised
             // against each other and against Init.
@@ -131,13 +131,11 @@ namespace zenleVan
                     this.Init();
                 }
                 ITransformEvents_SinkHelper item = new ITransformEvents_SinkHelper();
-                int num = 0;
                 // The sink is advised before its delegate is set. An event raised in that short
                 // window reaches a sink whose field is still null and is dropped. If Advise
                 // throws, nothing is added to the list.
-                this.m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
-                item.m_BoundsUpdatedDelegate = a;
+                this.m_ConnectionPoint.Advise(item, out item.m_dwCookie);
+                item.m_BoundsUpdatedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(item);
             }
             finally
@@ -151,7 +149,7 @@ namespace zenleVan
         /// compares target and method. A handler that was never added, or an empty list, leaves
         /// everything unchanged.
         /// </summary>
-        public void remove_BoundsUpdated(ITransformEvents_BoundsUpdatedEventHandler a)
+        public void remove_BoundsUpdated(ITransformEvents_BoundsUpdatedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -167,7 +165,7 @@ namespace zenleVan
                         while (true)
                         {
                             ITransformEvents_SinkHelper helper = (ITransformEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_BoundsUpdatedDelegate != null) && helper.m_BoundsUpdatedDelegate.Equals(a))
+                            if ((helper.m_BoundsUpdatedDelegate != null) && helper.m_BoundsUpdatedDelegate.Equals(handler))
                             {
                                 // Removed from the list before Unadvise, so the sink is already
                                 // gone from the list if Unadvise throws.
@@ -203,7 +201,7 @@ namespace zenleVan
         /// Same scheme as add_BoundsUpdated. Only the VisibleBoundsUpdated field of the new sink is
         /// set.
         /// </summary>
-        public void add_VisibleBoundsUpdated(ITransformEvents_VisibleBoundsUpdatedEventHandler a)
+        public void add_VisibleBoundsUpdated(ITransformEvents_VisibleBoundsUpdatedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -213,10 +211,8 @@ namespace zenleVan
                     this.Init();
                 }
                 ITransformEvents_SinkHelper item = new ITransformEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
-                item.m_VisibleBoundsUpdatedDelegate = a;
+                this.m_ConnectionPoint.Advise(item, out item.m_dwCookie);
+                item.m_VisibleBoundsUpdatedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(item);
             }
             finally
@@ -229,7 +225,7 @@ namespace zenleVan
         /// Mirrors remove_BoundsUpdated. It only matches sinks created for VisibleBoundsUpdated,
         /// because other sinks have this field null.
         /// </summary>
-        public void remove_VisibleBoundsUpdated(ITransformEvents_VisibleBoundsUpdatedEventHandler a)
+        public void remove_VisibleBoundsUpdated(ITransformEvents_VisibleBoundsUpdatedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -243,7 +239,7 @@ namespace zenleVan
                         while (true)
                         {
                             ITransformEvents_SinkHelper helper = (ITransformEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_VisibleBoundsUpdatedDelegate != null) && helper.m_VisibleBoundsUpdatedDelegate.Equals(a))
+                            if ((helper.m_VisibleBoundsUpdatedDelegate != null) && helper.m_VisibleBoundsUpdatedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -275,7 +271,7 @@ namespace zenleVan
         /// <summary>
         /// Same scheme as add_BoundsUpdated, setting only the DeviceFrameUpdated field.
         /// </summary>
-        public void add_DeviceFrameUpdated(ITransformEvents_DeviceFrameUpdatedEventHandler a)
+        public void add_DeviceFrameUpdated(ITransformEvents_DeviceFrameUpdatedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -285,10 +281,8 @@ namespace zenleVan
                     this.Init();
                 }
                 ITransformEvents_SinkHelper item = new ITransformEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
-                item.m_DeviceFrameUpdatedDelegate = a;
+                this.m_ConnectionPoint.Advise(item, out item.m_dwCookie);
+                item.m_DeviceFrameUpdatedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(item);
             }
             finally
@@ -301,7 +295,7 @@ namespace zenleVan
         /// Mirrors remove_BoundsUpdated for DeviceFrameUpdated sinks. At most one matching
         /// subscription is removed per call.
         /// </summary>
-        public void remove_DeviceFrameUpdated(ITransformEvents_DeviceFrameUpdatedEventHandler a)
+        public void remove_DeviceFrameUpdated(ITransformEvents_DeviceFrameUpdatedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -315,7 +309,7 @@ namespace zenleVan
                         while (true)
                         {
                             ITransformEvents_SinkHelper helper = (ITransformEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_DeviceFrameUpdatedDelegate != null) && helper.m_DeviceFrameUpdatedDelegate.Equals(a))
+                            if ((helper.m_DeviceFrameUpdatedDelegate != null) && helper.m_DeviceFrameUpdatedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -345,7 +339,7 @@ namespace zenleVan
         /// <summary>
         /// Same scheme as add_BoundsUpdated, setting only the ResolutionUpdated field.
         /// </summary>
-        public void add_ResolutionUpdated(ITransformEvents_ResolutionUpdatedEventHandler a)
+        public void add_ResolutionUpdated(ITransformEvents_ResolutionUpdatedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -355,10 +349,8 @@ namespace zenleVan
                     this.Init();
                 }
                 ITransformEvents_SinkHelper item = new ITransformEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
-                item.m_ResolutionUpdatedDelegate = a;
+                this.m_ConnectionPoint.Advise(item, out item.m_dwCookie);
+                item.m_ResolutionUpdatedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(item);
             }
             finally
@@ -370,7 +362,7 @@ namespace zenleVan
         /// <summary>
         /// Mirrors remove_BoundsUpdated for ResolutionUpdated sinks.
         /// </summary>
-        public void remove_ResolutionUpdated(ITransformEvents_ResolutionUpdatedEventHandler a)
+        public void remove_ResolutionUpdated(ITransformEvents_ResolutionUpdatedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -384,7 +376,7 @@ namespace zenleVan
                         while (true)
                         {
                             ITransformEvents_SinkHelper helper = (ITransformEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_ResolutionUpdatedDelegate != null) && helper.m_ResolutionUpdatedDelegate.Equals(a))
+                            if ((helper.m_ResolutionUpdatedDelegate != null) && helper.m_ResolutionUpdatedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -414,7 +406,7 @@ namespace zenleVan
         /// <summary>
         /// Same scheme as add_BoundsUpdated, setting only the RotationUpdated field.
         /// </summary>
-        public void add_RotationUpdated(ITransformEvents_RotationUpdatedEventHandler a)
+        public void add_RotationUpdated(ITransformEvents_RotationUpdatedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -424,10 +416,8 @@ namespace zenleVan
                     this.Init();
                 }
                 ITransformEvents_SinkHelper item = new ITransformEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
-                item.m_RotationUpdatedDelegate = a;
+                this.m_ConnectionPoint.Advise(item, out item.m_dwCookie);
+                item.m_RotationUpdatedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(item);
             }
             finally
@@ -439,7 +429,7 @@ namespace zenleVan
         /// <summary>
         /// Mirrors remove_BoundsUpdated for RotationUpdated sinks.
         /// </summary>
-        public void remove_RotationUpdated(ITransformEvents_RotationUpdatedEventHandler a)
+        public void remove_RotationUpdated(ITransformEvents_RotationUpdatedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -453,7 +443,7 @@ namespace zenleVan
                         while (true)
                         {
                             ITransformEvents_SinkHelper helper = (ITransformEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_RotationUpdatedDelegate != null) && helper.m_RotationUpdatedDelegate.Equals(a))
+                            if ((helper.m_RotationUpdatedDelegate != null) && helper.m_RotationUpdatedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -483,7 +473,7 @@ namespace zenleVan
         /// <summary>
         /// Same scheme as add_BoundsUpdated, setting only the UnitsUpdated field.
         /// </summary>
-        public void add_UnitsUpdated(ITransformEvents_UnitsUpdatedEventHandler a)
+        public void add_UnitsUpdated(ITransformEvents_UnitsUpdatedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -493,10 +483,8 @@ namespace zenleVan
                     this.Init();
                 }
                 ITransformEvents_SinkHelper item = new ITransformEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
-                item.m_UnitsUpdatedDelegate = a;
+                this.m_ConnectionPoint.Advise(item, out item.m_dwCookie);
+                item.m_UnitsUpdatedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(item);
             }
             finally
@@ -508,7 +496,7 @@ namespace zenleVan
         /// <summary>
         /// Mirrors remove_BoundsUpdated for UnitsUpdated sinks.
         /// </summary>
-        public void remove_UnitsUpdated(ITransformEvents_UnitsUpdatedEventHandler a)
+        public void remove_UnitsUpdated(ITransformEvents_UnitsUpdatedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -522,7 +510,7 @@ namespace zenleVan
                         while (true)
                         {
                             ITransformEvents_SinkHelper helper = (ITransformEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_UnitsUpdatedDelegate != null) && helper.m_UnitsUpdatedDelegate.Equals(a))
+                            if ((helper.m_UnitsUpdatedDelegate != null) && helper.m_UnitsUpdatedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -553,9 +541,9 @@ namespace zenleVan
         /// The source must implement IConnectionPointContainer, or the cast throws
         /// InvalidCastException here. No connection is made until the first add.
         /// </summary>
-        public ITransformEvents_EventProvider(object a)
+        public ITransformEvents_EventProvider(object source)
         {
-            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) a;
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) source;
         }
         
         /// <summary>
